@@ -14,17 +14,17 @@ internal class TextCodec
     /// </summary>
     internal static string InvertChars(string sText)
     {
-        string smoke = "";
+        string inverted = "";
         for (int i = 0; i < sText.Length; i++)
-            smoke += (char)((byte)255 - (byte)sText[i]);
-        return smoke;
+            inverted += (char)((byte)255 - (byte)sText[i]);
+        return inverted;
     }
 
     internal static string DecodeBase64(string sText)
     {
         // Decoded bytes are read as UTF-16 little-endian; invalid Base64 throws FormatException.
-        byte[] rec = Convert.FromBase64String(sText);
-        return Encoding.Unicode.GetString(rec, 0, rec.Length);
+        byte[] bytes = Convert.FromBase64String(sText);
+        return Encoding.Unicode.GetString(bytes, 0, bytes.Length);
     }
 
     internal static int ReturnZero()
