@@ -16,7 +16,7 @@ internal class TextCodec
     {
         string inverted = "";
         for (int i = 0; i < sText.Length; i++)
-            inverted += (char)((byte)255 - (byte)sText[i]);
+            inverted += (char)(byte.MaxValue - (byte)sText[i]);
         return inverted;
     }
 
